@@ -130,13 +130,13 @@ namespace ZenvaRen.Common
         public static string UserReportUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_M_Feedback.php";
         public static string GetLoginQrKeyUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_QrcodeIn.php";
         public static string UserQrLoginUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_QrcodeCkLogin.php";
-        public static string EmailLoginUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_EmailLogin.php";
-        public static string RegistUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_SignNewUser.php";
+        public static string EmailLoginUrl = "https://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_EmailLogin.php";
+        public static string RegistUrl = "https://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_SignNewUser.php";
         public static string CheckNickNameUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_CkNickname.php";
         public static string CheckEmailUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_CkEmail.php";
         public static string SendVerifyEmailUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_SendVerifyEmail.php";
         public static string ChangeEmailUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_ChangeEmail.php";
-        public static string ChangePwdUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_ChangePassword.php";
+        public static string ChangePwdUrl = "https://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_ChangePassword.php";
         public static string CheckVerifyEmailUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_L_VerifyEmail.php";
 
         public static string GetSkinListUrl = "http://api.service.example/gmspanel/interface/zh-cn/3.1/PCM_S_SkinListNew.php";

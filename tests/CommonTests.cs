@@ -17,6 +17,13 @@ namespace ZenvaRen.Common.Tests
         }
 
         [Fact]
+        public void UrlsThatCarryPasswordsUseHttps()
+        {
+            Assert.All(new[] { CommonPara.EmailLoginUrl, CommonPara.RegistUrl, CommonPara.ChangePwdUrl },
+                url => Assert.Equal(Uri.UriSchemeHttps, new Uri(url).Scheme));
+        }
+
+        [Fact]
         public void UseSpaceIsTotalLessFreeAndNotClamped()
         {
             HardDiskPartition partition = new HardDiskPartition { SumSpace = 500, FreeSpace = 120 };
