@@ -658,12 +658,7 @@ namespace ZenvaRen.Common
                 {
                     if (_instance == null)
                     {
-                        // Monitor locks are re-entrant, so taking _lockObj again on the thread
-                        // that already holds it does not block.
-                        lock (_lockObj)
-                        {
-                            _instance = new UserLoginPara();
-                        }
+                        _instance = new UserLoginPara();
                     }
                 }
                 // The lock guards only the creation of the object. Reads and writes of its

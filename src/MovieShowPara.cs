@@ -29,10 +29,7 @@ namespace ZenvaRen.Common
                 {
                     if (_instance == null)
                     {
-                        lock (_lockObj)
-                        {
-                            _instance = new MovieShowPara();
-                        }
+                        _instance = new MovieShowPara();
                     }
                 }
 
